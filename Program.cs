@@ -1,0 +1,16 @@
+// Does the engine's part: Start once, then Update each frame until the map may show.
+using System;
+using System.Reflection;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+
+DataManager.Instance.LastSelectScene = args.Length > 0 ? int.Parse(args[0]) : 0;
+var panel = new LoadingPanel { LoadingSlider = new Slider(), txtSlider = new Text() };
+void Call(string name) => typeof(LoadingPanel).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(panel, null);
+Call("Start");
+while (!SceneManager.LastLoad.allowSceneActivation)
+{
+    Call("Update");
+    Console.WriteLine(panel.txtSlider.text);
+}
+Console.WriteLine(SceneManager.LastLoad.sceneName);

@@ -1,0 +1,6 @@
+public class DataManager
+{
+    public static readonly DataManager Instance = new DataManager();
+
+    public int LastSelectScene;
+}
