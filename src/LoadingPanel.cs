@@ -30,7 +30,7 @@ public class LoadingPanel : MonoBehaviour
             return;
 
         // Progress stalls at 0.9, so the bar fills alone: about 20 frames at 0.005.
-        if (CurrSlider > 0.9f)
+        if (CurrSlider >= 0.9f)
         {
             if (CurrSlider < 1)
                 CurrSlider += 0.005f;

@@ -27,7 +27,7 @@ namespace UnityEngine.SceneManagement
     {
         public static AsyncOperation LastLoad;
 
-        // As Unity's, at 0.9 while activation is off; the start reads LastLoad.
+        // Held at 0.9 as in Unity; the start reads LastLoad.
         public static AsyncOperation LoadSceneAsync(string sceneName)
         {
             return LastLoad = new AsyncOperation { sceneName = sceneName, progress = 0.9f };
